@@ -1377,6 +1377,340 @@ namespace ASP {
             this.__PageInspector_SetTraceData(__args);
             return @__ctrl;
         }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ancillaryrabilledit_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/ancillaryrabilledit.aspx";
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n<html>\r\n");
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                0,
+                26,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Ancillary RA Bill Edit"));
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                48,
+                37,
+                false};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\">\r\n        function busyFunc() {\r\n" +
+                    "            document.body.style.cursor = \"wait\";\r\n            return true;\r\n        }\r\n" +
+                    "        function Confirm() {\r\n            var ok = confirm(\"Do you want to save this RA Bill?\");\r\n" +
+                    "            if (!ok) document.body.style.cursor = \"default\";\r\n            return ok;\r\n        }\r\n" +
+                    "    </script>\r\n");
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                85,
+                395,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control3();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control4();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                26,
+                476,
+                false};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control5() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                502,
+                14,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control6() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        ");
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                541,
+                10,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ID = "ScriptManager1";
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                551,
+                58,
+                false};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control7() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        <div class=\"main-container\">\r\n            <div class=\"pd-ltr-20\">\r\n" +
+                    "                <h4 style=\"text-align: center;\">Ancillary RA Bill Edit</h4>\r\n" +
+                    "                                            <div style=\"width: 100%; text-align: center; font-size: 10pt;\">\r\n" +
+                    "                                            ");
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                609,
+                301,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control222() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            <table border=\"0\" style=\"width: 100%;\" cellspacing=" +
+                    "\"4\" cellpadding=\"2\">\r\n                                            <tr height=\"60px\">\r\n" +
+                    "                                                 <td style=\"text-align: left; width:600px;\">\r\n" +
+                    "                                                    <b>RA Bill  : </b> </td><td align=\"left\" >\r\n" +
+                    "                                        ");
+            @__ctrl.TemplateControl = this;
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                32742,
+                400,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlRABill() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlRABill = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddlRABill";
+            @__ctrl.CssClass = "form-control";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(280D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                33142,
+                104,
+                false};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control223() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                 </td>\r\n                                            </tr>\r\n" +
+                    "                                            </table>\r\n                                    ");
+            @__ctrl.TemplateControl = this;
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                33246,
+                198,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control221(System.Web.UI.Control __ctrl) {
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control222();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.WebControls.DropDownList @__ctrl2;
+            @__ctrl2 = this.__BuildControlddlRABill();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control223();
+            @__parser.AddParsedSubObject(@__ctrl3);
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.PostBackTrigger __BuildControl__control229() {
+            System.Web.UI.PostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.PostBackTrigger();
+            @__ctrl.ControlID = "btnShow";
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control228(System.Web.UI.UpdatePanelTriggerCollection __ctrl) {
+            System.Web.UI.PostBackTrigger @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control229();
+            __ctrl.Add(@__ctrl1);
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control6();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.ScriptManager @__ctrl2;
+            @__ctrl2 = this.__BuildControlScriptManager1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control7();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.UpdatePanel @__ctrl4;
+            @__ctrl4 = this.__BuildControlUpdatePanel4();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control230();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.WebControls.Button @__ctrl6;
+            @__ctrl6 = this.__BuildControlbtnShow();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.__BuildControl__control231();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl8;
+            @__ctrl8 = this.__BuildControldivConsvData();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            System.Web.UI.LiteralControl @__ctrl9;
+            @__ctrl9 = this.__BuildControl__control250();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            System.Web.UI.WebControls.Button @__ctrl10;
+            @__ctrl10 = this.__BuildControlbtnSave();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.__BuildControl__control251();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                516,
+                45006,
+                false};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control252() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            object[] __args = new object[] {
+                @__ctrl,
+                null,
+                45522,
+                19,
+                true};
+            this.__PageInspector_SetTraceData(__args);
+            return @__ctrl;
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(ancillaryrabilledit_aspx __ctrl) {
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control2();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control5();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl4;
+            @__ctrl4 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control252();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+            this.Request.ValidateInput();
+        }
+        
+        // Hands trace data to Visual Studio's Page Inspector, which is not here: nothing to do.
+        private void __PageInspector_SetTraceData(object[] __args) {
+        }
     }
 }
 
