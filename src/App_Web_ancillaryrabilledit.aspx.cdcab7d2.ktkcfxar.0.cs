@@ -1420,7 +1420,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control4() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\">\r\n        function busyFunc() {\r\n" +
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <meta charset=\"utf-8\" />\r\n    <script type=\"text/javascript\">\r\n        function busyFunc() {\r\n" +
                     "            document.body.style.cursor = \"wait\";\r\n            return true;\r\n        }\r\n" +
                     "        function Confirm() {\r\n            var ok = confirm(\"Do you want to save this RA Bill?\");\r\n" +
                     "            if (!ok) document.body.style.cursor = \"default\";\r\n            return ok;\r\n        }\r\n" +
