@@ -65,9 +65,8 @@ public class PageTests : IClassFixture<Host>
         var form = new Dictionary<string, string>();
         foreach (Match input in Regex.Matches(page, "<input[^>]*>"))
         {
-            string name = Regex.Match(input.Value, "name=\"([^\"]*)\"").Groups[1].Value;
-            if (name != "" && !input.Value.Contains("type=\"submit\""))
-                form[name] = WebUtility.HtmlDecode(Regex.Match(input.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            string name = Attribute(input.Value, "name");
+            if (name != "" && !input.Value.Contains("type=\"submit\"")) form[name] = Attribute(input.Value, "value");
         }
         foreach (var change in changes) form[change.Name] = change.Value;
         var response = http.PostAsync(Host.Url, new FormUrlEncodedContent(form)).Result;
@@ -75,9 +74,9 @@ public class PageTests : IClassFixture<Host>
         return response.Content.ReadAsStringAsync().Result;
     }
 
-    static string Value(string page, string id) =>
-        WebUtility.HtmlDecode(Regex.Match(page, "<input[^>]*id=\"" + id + "\"[^>]*>").Value is var input && input.Contains("value=\"")
-            ? Regex.Match(input, "value=\"([^\"]*)\"").Groups[1].Value : "");
+    static string Attribute(string tag, string name) => WebUtility.HtmlDecode(Regex.Match(tag, " " + name + "=\"([^\"]*)\"").Groups[1].Value);
+
+    static string Value(string page, string id) => Attribute(Regex.Match(page, "<input[^>]*id=\"" + id + "\"[^>]*>").Value, "value");
 
     string Show(string id) => Post(Get(), ("ddlRABill", id), ("btnShow", "Show Data"));
 

@@ -11,7 +11,7 @@ using System.Text;
 using Microsoft.Data.Sqlite;
 
 int port = int.Parse(args[0]);
-string connectionString = new SqliteConnectionStringBuilder { DataSource = args[1], Pooling = false }.ToString();
+string connectionString = new SqliteConnectionStringBuilder { DataSource = args[1] }.ToString();
 if (!File.Exists(args[1]))
 {
     using var db = new SqliteConnection(connectionString);
@@ -90,14 +90,16 @@ class Session
     void Send(byte[] payload)
     {
         const int size = 4096 - 8;
-        for (int offset = 0, id = 1; offset < payload.Length || offset == 0; offset += size, id++)
+        int offset = 0;
+        byte id = 1;
+        do
         {
             int length = Math.Min(size, payload.Length - offset);
-            bool last = offset + length >= payload.Length;
-            stream.Write(new byte[] { Reply, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, (byte)id, 0 });
+            bool last = offset + length == payload.Length;
+            stream.Write(new byte[] { Reply, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, id++, 0 });
             stream.Write(payload, offset, length);
-            if (last) break;
-        }
+            offset += length;
+        } while (offset < payload.Length);
     }
 
     static byte[] PreLoginReply()
