@@ -164,22 +164,17 @@ class Session
         switch (type)
         {
             case TypeInt:
-            case 0x68: // BITN
-            case TypeFloat:
             case TypeDateTime:
                 {
                     r.ReadByte();
                     byte length = r.ReadByte();
                     byte[] v = r.ReadBytes(length);
                     if (length == 0) return DBNull.Value;
-                    if (type == TypeFloat) return length == 4 ? BitConverter.ToSingle(v) : BitConverter.ToDouble(v);
-                    if (type == TypeDateTime)
-                        return length == 4 ? BaseDate.AddDays(BitConverter.ToUInt16(v)).AddMinutes(BitConverter.ToUInt16(v, 2))
-                            : BaseDate.AddDays(BitConverter.ToInt32(v)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(v, 4) / 0.3));
-                    return length == 1 ? v[0] : length == 2 ? BitConverter.ToInt16(v) : length == 4 ? BitConverter.ToInt32(v) : BitConverter.ToInt64(v);
+                    if (type == TypeDateTime) return BaseDate.AddDays(BitConverter.ToInt32(v)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(v, 4) / 0.3));
+                    return length == 4 ? BitConverter.ToInt32(v) : BitConverter.ToInt64(v);
                 }
             case TypeDecimal:
-            case TypeNumeric:
+            case TypeNumeric: // SqlClient sends decimal parameters as NUMERICN
                 {
                     r.ReadByte();
                     r.ReadByte();
@@ -191,7 +186,6 @@ class Session
                     return (positive ? magnitude : -magnitude) / (decimal)Math.Pow(10, scale);
                 }
             case TypeNVarChar:
-            case 0xEF: // NCHAR
                 {
                     ushort max = r.ReadUInt16();
                     r.ReadBytes(Collation.Length);
